@@ -9,10 +9,10 @@ public sealed class Factory : MarshalByRefObject, IFactory, IDisposable
 {
 	private string m_appData;
 
-	IEngine CreateEngine(string s)
+	IEngine CreateEngine(string appData)
 	{
 	  IEnginePriv ie = new MCFront12(MCCore12.Instance());
-	  ie.Initialize(s);
+	  ie.Initialize(appData);
 	  return ie;
 	}
 
