@@ -35,7 +35,7 @@ public sealed class Factory : MarshalByRefObject, IFactory, IDisposable
 		return CreateEngine(m_appData);
 	}
 
-	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool s)
+	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
 
