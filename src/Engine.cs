@@ -38,7 +38,7 @@ sealed class MCFront12 : MarshalByRefObject, IEnginePriv
 		m_core = core;
 	}
 
-	internal static void Init0(string appData, MCCore12 core)
+	internal static void InitCore(string appData, MCCore12 core)
 	{
 		core.m_appData = appData;
 	}

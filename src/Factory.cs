@@ -26,7 +26,7 @@ public sealed class Factory : MarshalByRefObject, IFactory, IDisposable
 	public void SetAppDataFolder(string appData)
 	{
 		m_appData = appData;
-		MCFront12.Init0(m_appData, MCCore12.Instance());
+		MCFront12.InitCore(m_appData, MCCore12.Instance());
 	}
 
 	public IEngine NewEngine()
